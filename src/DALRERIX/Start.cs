@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+
+public class Start : MonoBehaviour
+{
+    void First_screen()
+    {
+        SceneManager.LoadScene(1);
+    }
+}
