@@ -1,11 +1,6 @@
-using UnityEditor;
-using UnityEditor.SceneManagement;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
-using TMPro;
-using System.Runtime.CompilerServices;
 
 public class Text_script : MonoBehaviour
 {
