@@ -31,7 +31,7 @@ public class Birdy : MonoBehaviour
 
         if (transform.position.y > 5.6 || transform.position.y < -5.6)
         {
-            logic.Game_OVer();
+            logic.GameOver();
             died = true;
         }
 
@@ -43,7 +43,7 @@ public class Birdy : MonoBehaviour
 
     private void OnCollisionEnter2D(Collision2D collision)
     {
-        logic.Game_OVer();
+        logic.GameOver();
         died = true;
     }
 

@@ -19,7 +19,7 @@ public class Text_script : MonoBehaviour
     {
         SceneManager.LoadScene(SceneManager.GetActiveScene().name);
     }
-    public  void Game_OVer()
+    public  void GameOver()
     {
         gameObject.SetActive(true);
     }
