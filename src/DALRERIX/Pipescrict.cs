@@ -10,7 +10,7 @@ public class Pipescrict : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        ft_spawn();
+        SpawnPipe();
     }
 
     // Update is called once per frame
@@ -21,12 +21,12 @@ public class Pipescrict : MonoBehaviour
             time += Time.deltaTime;
         } else
         {
-            ft_spawn();
+            SpawnPipe();
             time = 0;
         }
     }
 
-    void ft_spawn()
+    void SpawnPipe()
     {
          float y_min = transform.position.y - offset;
          float y_max = transform.position.y + offset;

@@ -9,7 +9,7 @@ public class Text_script : MonoBehaviour
     public GameObject gameObject;
 
     [ContextMenu("Plus")]
-    public void ft_score()
+    public void AddScore()
     {
         scrore++;
         text.text = scrore.ToString();

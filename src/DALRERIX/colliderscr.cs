@@ -17,6 +17,6 @@ public class colliderscr : MonoBehaviour
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        logic.ft_score();
+        logic.AddScore();
     }
 }
